@@ -1,0 +1,4 @@
+CREATE TABLE Login (
+    UserName nvarchar(50),
+    Password nvarchar(50)
+);
