@@ -17,7 +17,7 @@ namespace MiveLin
             // Five ticks of 20 land exactly on 100, the default Maximum; a step that doesn't
             // divide 100 would miss this check.
             progressBar1.Value = progressBar1.Value + 20;
-            if (progressBar1.Value == 100)
+            if (progressBar1.Value == progressBar1.Maximum)
             {
                 // Stopping the timer first keeps later ticks from opening more Login windows.
                 timer1.Enabled = false;
